@@ -1,0 +1,2 @@
+namespace Salvadanaio.My.Resources {
+}
