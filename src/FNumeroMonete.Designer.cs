@@ -42,7 +42,7 @@ namespace Salvadanaio
             // lNumeroMonete
             // 
             lNumeroMonete.Anchor = AnchorStyles.Top;
-            lNumeroMonete.Font = new global::System.Drawing.Font("Arial", 12f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            lNumeroMonete.Font = new global::System.Drawing.Font("Arial", 12f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
             lNumeroMonete.Location = new global::System.Drawing.Point(271, 9);
             lNumeroMonete.Name = "lNumeroMonete";
             lNumeroMonete.Size = new global::System.Drawing.Size(247, 94);
@@ -53,7 +53,7 @@ namespace Salvadanaio
             // lTotale
             // 
             lTotale.Anchor = AnchorStyles.Top;
-            lTotale.Font = new global::System.Drawing.Font("Arial", 15.75f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            lTotale.Font = new global::System.Drawing.Font("Arial", 15.75f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
             lTotale.Location = new global::System.Drawing.Point(274, 110);
             lTotale.Name = "lTotale";
             lTotale.Size = new global::System.Drawing.Size(244, 32);
@@ -64,7 +64,7 @@ namespace Salvadanaio
             // 
             cbMoneta.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             cbMoneta.DropDownStyle = ComboBoxStyle.DropDownList;
-            cbMoneta.Font = new global::System.Drawing.Font("Arial", 15.75f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            cbMoneta.Font = new global::System.Drawing.Font("Arial", 15.75f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
             cbMoneta.Items.AddRange(new object[] { "0,01 €", "0,02 €", "0,05 €", "0,10 €", "0,20 €", "0,50 €", "1 €", "2 €" });
             cbMoneta.Location = new global::System.Drawing.Point(274, 170);
             cbMoneta.Name = "cbMoneta";
@@ -75,7 +75,7 @@ namespace Salvadanaio
             // tbNumeroMonete
             // 
             tbNumeroMonete.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
-            tbNumeroMonete.Font = new global::System.Drawing.Font("Arial", 15.75f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            tbNumeroMonete.Font = new global::System.Drawing.Font("Arial", 15.75f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
             tbNumeroMonete.Location = new global::System.Drawing.Point(274, 230);
             tbNumeroMonete.Name = "tbNumeroMonete";
             tbNumeroMonete.Size = new global::System.Drawing.Size(244, 32);
@@ -85,7 +85,7 @@ namespace Salvadanaio
             // bAggiungiNumeroMonete
             // 
             bAggiungiNumeroMonete.Anchor = AnchorStyles.Bottom;
-            bAggiungiNumeroMonete.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 12f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            bAggiungiNumeroMonete.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 12f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
             bAggiungiNumeroMonete.Location = new global::System.Drawing.Point(327, 390);
             bAggiungiNumeroMonete.Name = "bAggiungiNumeroMonete";
             bAggiungiNumeroMonete.Size = new global::System.Drawing.Size(145, 48);

@@ -40,7 +40,7 @@ namespace Salvadanaio
             // tbIniziale
             // 
             tbIniziale.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-            tbIniziale.Font = new global::System.Drawing.Font("Arial", 15.75f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            tbIniziale.Font = new global::System.Drawing.Font("Arial", 15.75f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
             tbIniziale.Location = new global::System.Drawing.Point(274, 156);
             tbIniziale.Name = "tbIniziale";
             tbIniziale.Size = new global::System.Drawing.Size(244, 32);
@@ -50,7 +50,7 @@ namespace Salvadanaio
             // lIniziale
             // 
             lIniziale.Anchor = AnchorStyles.Top;
-            lIniziale.Font = new global::System.Drawing.Font("Arial", 12f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            lIniziale.Font = new global::System.Drawing.Font("Arial", 12f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
             lIniziale.Location = new global::System.Drawing.Point(271, 9);
             lIniziale.Name = "lIniziale";
             lIniziale.Size = new global::System.Drawing.Size(247, 94);
@@ -61,7 +61,7 @@ namespace Salvadanaio
             // bAvantiIniziale
             // 
             bAvantiIniziale.Anchor = AnchorStyles.Bottom;
-            bAvantiIniziale.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 12f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            bAvantiIniziale.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 12f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
             bAvantiIniziale.Location = new global::System.Drawing.Point(327, 390);
             bAvantiIniziale.Name = "bAvantiIniziale";
             bAvantiIniziale.Size = new global::System.Drawing.Size(145, 48);
