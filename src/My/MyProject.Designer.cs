@@ -39,12 +39,11 @@ namespace Salvadanaio.My
                     m_FormBeingCreated.Add(typeof(T), null);
                     try
                     {
-                        return Activator.CreateInstance<T>();
+                        return new T();
                     }
                     catch (TargetInvocationException e) when (e.InnerException != null)
                     {
-                        string message = Utils.GetResourceString("WinForms_SeeInnerException", e.InnerException.Message);
-                        throw new InvalidOperationException(message, e.InnerException);
+                        throw new InvalidOperationException(Utils.GetResourceString("WinForms_SeeInnerException", e.InnerException.Message), e.InnerException);
                     }
                     finally
                     {
@@ -101,7 +100,7 @@ namespace Salvadanaio.My
                 get
                 {
                     if (m_ThreadStaticValue == null)
-                        m_ThreadStaticValue = Activator.CreateInstance<T>();
+                        m_ThreadStaticValue = new T();
                     return m_ThreadStaticValue;
                 }
             }
